@@ -795,7 +795,7 @@ namespace SQLite_GUI
 			this.btnSQLB.Size = new System.Drawing.Size(25, 25);
 			this.btnSQLB.TabIndex = 0;
 			this.btnSQLB.UseVisualStyleBackColor = true;
-			this.btnSQLB.Click += new System.EventHandler(this.button1_Click);
+			this.btnSQLB.Click += new System.EventHandler(this.btnSQLB_Click);
 			// 
 			// tabPage3
 			// 

@@ -107,7 +107,7 @@ namespace SQLite_GUI
         }
 
         // Opens a windows color dialog form and puts the selected color in the correct textbox.
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSQLB_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.ColorDialog dialog = new System.Windows.Forms.ColorDialog();
             // The text box and button change only on OK; cancelling the dialog leaves the previous
