@@ -259,7 +259,7 @@ namespace SQLite_GUI
             // This replace edits only the Default style of the SQL editor. It matches only when
             // the file's FontName and Size attributes equal the saved font's family name and
             // Size.ToString() text exactly; otherwise the XML is written back unchanged. It must
-            // run before line 274 replaces sqlFont, because the old values are the search key.
+            // run before sqlFont is replaced below, because the old values are the search key.
             xml = xml.Replace(@"Name=""Default"" FontName=""" + name + @""" Size=""" + size + @"""", @"Name=""Default"" FontName=""" + txtSQLFont.Text + @""" Size=""" + txtSQLSize.Text + @"""");
             System.IO.File.WriteAllText("config\\sql.xml", xml);
 
